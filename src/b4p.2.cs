@@ -251,7 +251,7 @@ namespace Dbasic
             {
                 // Rotates the banner one character left: the first character moves to the end, so
                 // every tick scrolls it by one character.
-                var_banner = Other.SubString(var_banner, 1, (int)var_banner.Length - 1) + Other.SubString(var_banner, 1, 1);
+                var_banner = Other.SubString(var_banner, 1, (int)var_banner.Length - 1) + Other.SubString(var_banner, 0, 1);
                 _txtban.Text = var_banner;
                 return "";
             }
@@ -315,6 +315,8 @@ namespace Dbasic
                     // the file is too short, and the parse fails into the catch.
                     _cmbcountry.SelectedIndex = (int)double.Parse(((StreamReader)htStreams["c1"]).ReadLine(), cul);
                     var_ticker = ((StreamReader)htStreams["c1"]).ReadLine() ?? "@eof@";
+                    // sekai.ini keeps the ticker's state; _mnuticker_click below turns it over again.
+                    var_ticker = (!(var_ticker == "true")).ToString(cul).ToLower(cul);
                     if (htStreams.Contains("c1") == true)
                     {
                         ((IStream)htStreams["c1"]).Close();
