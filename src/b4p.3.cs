@@ -83,8 +83,7 @@ namespace Dbasic
             _frmmain.Menu = new MainMenu(new MenuItem[] { new MenuItem("Menu", new MenuItem[] {
                 new MenuItem("Settings", (s, e) => _mnusettings_click()), _mnuticker, _mnubacklight,
                 new MenuItem("Minimize", (s, e) => _mnuminimize_click()), new MenuItem("Help", (s, e) => _mnuhelp_click()),
-                _mnuregister, new MenuItem("Update", (s, e) => _mnuupdate_click()) }),
-                new MenuItem("Exit", (s, e) => _frmexit.show()) });
+                _mnuregister, new MenuItem("Update", (s, e) => _mnuupdate_click()), new MenuItem("Exit", (s, e) => _frmexit.show()) }) });
             _frmsettings.Controls.AddRange(new Control[] { new Label { Bounds = new Rectangle(8, 8, 112, 20), Text = "Latitude" }, _txtlat,
                 new Label { Bounds = new Rectangle(8, 36, 112, 20), Text = "Longitude" }, _txtlong,
                 new Label { Bounds = new Rectangle(8, 64, 112, 20), Text = "Time zone (hours)" }, _txtzt, _chkdst, _chkdstv });

@@ -15,12 +15,10 @@ namespace Dbasic.Tests
     {
         public static readonly string IniFile = Path.Combine(Path.GetDirectoryName(typeof(b4p).Assembly.Location), "sekai.ini");
 
-        // Starts with sekai.ini holding the given lines (none: no file) and shows FrmMain; the
-        // texts of the boxes that the start opens go to messages.
-        public static b4p Start(List<string> messages, params string[] ini)
+        // Starts with sekai.ini as it is and shows FrmMain; the texts of the boxes that the start
+        // opens go to messages.
+        public static b4p Start(List<string> messages)
         {
-            File.Delete(IniFile);
-            if (ini.Length > 0) File.WriteAllLines(IniFile, ini);
             b4p app = null;
             messages.AddRange(Answer("", () => { app = new b4p(); app._frmmain.show(); }));
             return app;
@@ -29,6 +27,7 @@ namespace Dbasic.Tests
         // A clean start: no sekai.ini and no box.
         public static b4p Start()
         {
+            File.Delete(IniFile);
             List<string> messages = new List<string>();
             b4p app = Start(messages);
             Assert.Empty(messages);
