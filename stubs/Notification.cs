@@ -32,7 +32,7 @@ namespace ControlsExDevice
                 if (bubble == null)
                 {
                     label = new Label { Dock = DockStyle.Fill };
-                    bubble = new Form { TopMost = true, ShowInTaskbar = false, FormBorderStyle = FormBorderStyle.FixedToolWindow, ClientSize = new Size(240, 100) };
+                    bubble = new Form { TopMost = true, ShowInTaskbar = false, FormBorderStyle = FormBorderStyle.FixedToolWindow, ControlBox = false, ClientSize = new Size(240, 100) };
                     bubble.Controls.Add(label);
                     label.Click += delegate { if (ResponseSubmitted != null) ResponseSubmitted(this, EventArgs.Empty); };
                 }

@@ -13,14 +13,23 @@ namespace Dbasic.Tests
     // Starts the program as Main does, answers the boxes it opens and reads what it draws.
     static class Ui
     {
+        private static readonly List<b4p> started = new List<b4p>();
         public static readonly string IniFile = Path.Combine(Path.GetDirectoryName(typeof(b4p).Assembly.Location), "sekai.ini");
 
         // Starts with sekai.ini as it is and shows FrmMain; the texts of the boxes that the start
         // opens go to messages.
         public static b4p Start(List<string> messages)
         {
+            // The program of an earlier test ends here, timers and all, as its process would.
+            foreach (b4p old in started)
+            {
+                old._timer1.Dispose();
+                old._timerbanner.Dispose();
+                old._timerreg.Dispose();
+            }
             b4p app = null;
             messages.AddRange(Answer("", () => { app = new b4p(); app._frmmain.show(); }));
+            started.Add(app);
             return app;
         }
 
@@ -82,10 +91,10 @@ namespace Dbasic.Tests
             return condition();
         }
 
-        // Raises a control's event as the window system does, such as "OnMouseDown".
-        public static void Raise(Control control, string method, EventArgs e)
+        // Raises an event as the window system does, such as "OnMouseDown" of a control.
+        public static void Raise(object target, string method, EventArgs e)
         {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { e });
         }
 
         public static MenuItem Item(b4p app, string text)
