@@ -58,10 +58,11 @@ namespace Dbasic
             return value == null ? "" : value.ToString();
         }
 
-        // Starts a program, found on PATH, with its arguments.
+        // Starts a program, found on PATH, with its arguments. Mono splits them as a Unix shell
+        // does, so each backslash is doubled to reach the program as one, as it does on the device.
         public void Shell(string program, string arguments)
         {
-            Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false });
+            Process.Start(new ProcessStartInfo(program, arguments.Replace("\\", "\\\\")) { UseShellExecute = false });
         }
 
         public string SubString(string text, int start, int count)
