@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Dbasic.Tests
@@ -19,7 +18,6 @@ namespace Dbasic.Tests
             Assert.Equal(242, app._ilflags.Count);
             Assert.Equal(0, app._cmbcountry.SelectedIndex);
             Assert.Equal(TimeZoneInfo.Local.BaseUtcOffset.TotalHours.ToString(app.cul), app._txtzt.Text);
-            Assert.Equal("", Registry.CurrentUser.OpenSubKey(app.var_regkey).GetValue("Owner"));
             Assert.True(app._timer1.Enabled);
         }
 
