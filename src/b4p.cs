@@ -555,7 +555,7 @@ try
 		/* 32,5 */
 		var_d[(int)(32d) , (int)(5d) ] = "Central America";
 		/* 32,6 */
-		var_d[(int)(32d) , (int)(6d) ] = "1/1/0284";
+		var_d[(int)(32d) , (int)(6d) ] = "1-284";
 		/* 32,7 */
 		var_d[(int)(32d) , (int)(7d) ] = "-4";
 		/* 33,0 */
@@ -1467,7 +1467,7 @@ try
 		/* 89,5 */
 		var_d[(int)(89d) , (int)(5d) ] = "Oceania";
 		/* 89,6 */
-		var_d[(int)(89d) , (int)(6d) ] = "1/1/0671";
+		var_d[(int)(89d) , (int)(6d) ] = "1-671";
 		/* 89,7 */
 		var_d[(int)(89d) , (int)(7d) ] = "10";
 		/* 90,0 */
@@ -3547,7 +3547,7 @@ try
 		/* 219,5 */
 		var_d[(int)(219d) , (int)(5d) ] = "Central America";
 		/* 219,6 */
-		var_d[(int)(219d) , (int)(6d) ] = "1/1/0649";
+		var_d[(int)(219d) , (int)(6d) ] = "1-649";
 		/* 219,7 */
 		var_d[(int)(219d) , (int)(7d) ] = "-5";
 		/* 220,0 */
@@ -3835,7 +3835,7 @@ try
 		/* 237,5 */
 		var_d[(int)(237d) , (int)(5d) ] = "Central America";
 		/* 237,6 */
-		var_d[(int)(237d) , (int)(6d) ] = "1/1/0340";
+		var_d[(int)(237d) , (int)(6d) ] = "1-340";
 		/* 237,7 */
 		var_d[(int)(237d) , (int)(7d) ] = "-4";
 		/* 238,0 */
