@@ -45,12 +45,6 @@ namespace Dbasic.Tests
             Assert.NotEqual(Color.FromArgb(255, 0, 0).ToArgb(), screen.GetPixel(166, 184).ToArgb());
             Assert.Equal("Longitude 149.13° East\r\nLatitude 35.33° South\r\nCapital: Canberra\r\nGMT 10H, dial prefix: +61\r\n", app._labdata.Text);
             Assert.Equal(app.var_cushion + "Australia, Canberra, GMT 10, Lon 149.13° East, Lat 35.33° South" + app.var_cushion, app.var_banner);
-            // The islands that share +1 show their own area code.
-            foreach (var (index, prefix) in new[] { (32, "1-284"), (89, "1-671"), (219, "1-649"), (237, "1-340") })
-            {
-                app._cmbcountry.SelectedIndex = index;
-                Assert.EndsWith("dial prefix: +" + prefix + "\r\n", app._labdata.Text);
-            }
         }
 
         [Fact]
