@@ -21,10 +21,10 @@ namespace Dbasic
 		/// </summary>
 		private string _readcountrydata() {
 // Holds the name read from column 1 for the row now being added to the selection box.
-string _timestr = "";
+string name = "";
 // Loop counter kept as text. The loop's update step rewrites it from the double counter each pass,
 // so it always matches the row being read.
-string _tzone = "";
+string row = "";
 // A failure on any cell assignment or any list insert jumps to the catch block. Rows already
 // written and items already added stay in place, so the table and the list can end up partly
 // filled.
@@ -3905,25 +3905,25 @@ try
 			// The count starts at "0" so the first item in the selection box comes from row 0. The
 			// list position of each name then equals its row in var_d: position 9 maps to row 9,
 			// "Australia".
-			_tzone = "0";
+			row = "0";
 			// The upper bound 241 is inclusive and must equal the last row index filled above. If
 			// rows are added or removed, change this value with them. If it is set too high, the
 			// loop reads rows that were never filled. If it is set too low, the last countries
 			// never appear in the list.
-			double statement230_to2 = (double) (241);
-			// The counter is a double and is kept in step with the text copy _tzone through the
+			double lastRow = 241;
+			// The counter is a double and is kept in step with the text copy row through the
 			// invariant culture cul. Parsing and formatting with the same culture means a locale
 			// that uses a comma as the decimal mark cannot change the round trip. With whole
 			// numbers from 0 to 241, both forms stay exact.
-			for (double El = double.Parse(_tzone, cul); El <= statement230_to2; El = El + 1d, _tzone = El.ToString(cul) ) {
+			for (double rowd = double.Parse(row, cul); rowd <= lastRow; rowd = rowd + 1d, row = rowd.ToString(cul) ) {
 				// The row index is read back from the text copy. An empty string counts as row 0,
 				// and the double is truncated to an int before it indexes the array. Only column
 				// 1, the display name, is read here.
-				_timestr = var_d[(int)((_tzone == "") ? 0d : double.Parse(_tzone, cul)) , (int)(1d) ];
+				name = var_d[(int)((row == "") ? 0d : double.Parse(row, cul)) , 1 ];
 				// A cell that holds null is added as an empty string, so the list never receives a
 				// null item and keeps one entry per row. That keeps list position and table row
 				// aligned even if a row has no name.
-				_cmbcountry.Items.Add((object)((_timestr == null) ? "" : _timestr));
+				_cmbcountry.Items.Add((name == null) ? "" : name);
 			}
 // The empty return value carries no meaning; callers cannot tell success from failure by it.
 return "";
