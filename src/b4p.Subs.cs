@@ -17,7 +17,7 @@ namespace Dbasic
             try
             {
                 // Hides the notification before showing the main form again after a minimize.
-                _notifier.Visible = bool.Parse(("False").ToLower(cul));
+                _notifier.Visible = false;
                 _frmmain.show();
                 return "";
             }
@@ -34,29 +34,29 @@ namespace Dbasic
             string icnt = "";
             try
             {
-                ((string[])var_digcolor)[0] = 0.ToString(cul);
-                ((string[])var_digcolor)[1] = 16.ToString(cul);
-                ((string[])var_digcolor)[2] = 32.ToString(cul);
-                ((string[])var_digcolor)[3] = 48.ToString(cul);
-                ((string[])var_digcolor)[4] = 64.ToString(cul);
-                ((string[])var_digcolor)[5] = 80.ToString(cul);
-                ((string[])var_digcolor)[6] = 96.ToString(cul);
-                ((string[])var_digcolor)[7] = 112.ToString(cul);
-                ((string[])var_digcolor)[8] = 128.ToString(cul);
+                var_digcolor[0] = "0";
+                var_digcolor[1] = "16";
+                var_digcolor[2] = "32";
+                var_digcolor[3] = "48";
+                var_digcolor[4] = "64";
+                var_digcolor[5] = "80";
+                var_digcolor[6] = "96";
+                var_digcolor[7] = "112";
+                var_digcolor[8] = "128";
                 // The stream is registered under the key "p1", and the same key is used by
                 // _readflags. It must be closed and removed (see below) before any other reader
                 // adds "p1" again, or Hashtable.Add throws on the duplicate key.
                 htStreams.Add("p1", new CStreamRandom(Path.Combine(b4pdir, "digital.fnt"), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite));
                 if (htControls.Contains("_bin") == true) htControls.Remove("_bin");
-                _bin = new BinaryFile.BinaryFile((Stream)htStreams["p1"], bool.Parse(("True").ToLower(cul)));
+                _bin = new BinaryFile.BinaryFile((Stream)htStreams["p1"], true);
                 htControls.Add("_bin", _bin);
                 if (CEnhancedObject.htShemotAzamim.Contains(_bin) == false) CEnhancedObject.htShemotAzamim.Add(_bin, "_bin");
-                ((string[])var_digfont)[0] = _bin.ReadInt32().ToString(cul);
-                ((string[])var_digfont)[1] = _bin.ReadInt32().ToString(cul);
-                ((string[])var_digfont)[2] = _bin.ReadInt32().ToString(cul);
-                ((string[])var_digfont)[3] = _bin.ReadInt32().ToString(cul);
+                var_digfont[0] = _bin.ReadInt32().ToString(cul);
+                var_digfont[1] = _bin.ReadInt32().ToString(cul);
+                var_digfont[2] = _bin.ReadInt32().ToString(cul);
+                var_digfont[3] = _bin.ReadInt32().ToString(cul);
                 icnt = 1.ToString(cul);
-                idx = ((string[])var_digfont)[0];
+                idx = var_digfont[0];
                 // The header's first int is the glyph count. The loop runs from 1 to that count,
                 // so it reads exactly that many images, and a count of 0 reads none.
                 for (double icntl = double.Parse(idx == "" ? "0" : idx, cul), icntd = double.Parse(icnt, cul); icntd <= icntl; icntd = icntd + 1)
@@ -92,7 +92,7 @@ namespace Dbasic
                 _ilflags.Clear();
                 htStreams.Add("p1", new CStreamRandom(Path.Combine(b4pdir, b4pdir + "\\flags.dat"), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite));
                 if (htControls.Contains("_bin") == true) htControls.Remove("_bin");
-                _bin = new BinaryFile.BinaryFile((Stream)htStreams["p1"], bool.Parse(("True").ToLower(cul)));
+                _bin = new BinaryFile.BinaryFile((Stream)htStreams["p1"], true);
                 htControls.Add("_bin", _bin);
                 if (CEnhancedObject.htShemotAzamim.Contains(_bin) == false) CEnhancedObject.htShemotAzamim.Add(_bin, "_bin");
                 var_cc = _bin.ReadInt32().ToString(cul);
@@ -222,18 +222,18 @@ namespace Dbasic
                     md = (Other.SubString(var_m, int.Parse(nd == "" ? "0" : nd, cul), 1)[0] - 43 + (int.Parse(var_coloff == "" ? "0" : var_coloff, cul))).ToString(cul);
                     // When the target form has a fore layer, glyphs go to foreGraphics; otherwise
                     // they go to the background graphics. Both branches draw the same rectangle.
-                    if (((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).ForeLayer.ToString(cul).ToLower(cul) == "true")
+                    if (((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).ForeLayer)
                     {
-                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).foreGraphics, Other.GetBitmapFromString(_ilfont[int.Parse(md == "" ? "0" : md, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + ((Bitmap)_ilfont[int.Parse(md == "" ? "0" : md, cul)]).Width * int.Parse(var_screen == "" ? "0" : var_screen, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + ((Bitmap)_ilfont[int.Parse(md == "" ? "0" : md, cul)]).Height * int.Parse(var_screen == "" ? "0" : var_screen, cul));
+                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).foreGraphics, Other.GetBitmapFromString(_ilfont[int.Parse(md == "" ? "0" : md, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Width * int.Parse(var_screen == "" ? "0" : var_screen, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Height * int.Parse(var_screen == "" ? "0" : var_screen, cul));
                     }
                     else
                     {
-                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).graphics, Other.GetBitmapFromString(_ilfont[int.Parse(md == "" ? "0" : md, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + ((Bitmap)_ilfont[int.Parse(md == "" ? "0" : md, cul)]).Width * int.Parse(var_screen == "" ? "0" : var_screen, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + ((Bitmap)_ilfont[int.Parse(md == "" ? "0" : md, cul)]).Height * int.Parse(var_screen == "" ? "0" : var_screen, cul));
+                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).graphics, Other.GetBitmapFromString(_ilfont[int.Parse(md == "" ? "0" : md, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Width * int.Parse(var_screen == "" ? "0" : var_screen, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Height * int.Parse(var_screen == "" ? "0" : var_screen, cul));
                     }
                     // icntx accumulates the scaled glyph widths, so each character starts where
                     // the previous one ended. With screen = 2, a 10-pixel glyph advances the pen
                     // by 20.
-                    icntx = (int.Parse(icntx == "" ? "0" : icntx, cul) + ((Bitmap)_ilfont[int.Parse(md == "" ? "0" : md, cul)]).Width * int.Parse(var_screen == "" ? "0" : var_screen, cul)).ToString(cul);
+                    icntx = (int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Width * int.Parse(var_screen == "" ? "0" : var_screen, cul)).ToString(cul);
                     nd = (ndd + 1).ToString(cul);
                 }
                 return "";
@@ -251,7 +251,7 @@ namespace Dbasic
             {
                 // Rotates the banner one character left: the first character moves to the end, so
                 // every tick scrolls it by one character.
-                var_banner = Other.SubString(var_banner, 1, (int)var_banner.Length - 1) + Other.SubString(var_banner, 0, 1);
+                var_banner = Other.SubString(var_banner, 1, var_banner.Length - 1) + Other.SubString(var_banner, 0, 1);
                 _txtban.Text = var_banner;
                 return "";
             }
@@ -293,14 +293,14 @@ namespace Dbasic
                             htStreams.Remove("c1");
                             GC.Collect();
                         }
-                        ((int)MessageBox.Show("Error reading INI file! Please delete sekai.ini and start again.", " sekai", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1)).ToString(cul);
+                        MessageBox.Show("Error reading INI file! Please delete sekai.ini and start again.", " sekai", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                         if (mainForm != null) mainForm.Close(); else CloseProgram();
                         return "";
                     }
                 }
                 localError = 1;
                 //end register variables
-                if (File.Exists(Path.Combine(b4pdir, "sekai.ini")).ToString(cul).ToLower(cul) == "true")
+                if (File.Exists(Path.Combine(b4pdir, "sekai.ini")))
                 {
                     htStreams.Add("c1", new CStreamReader(Path.Combine(b4pdir, "sekai.ini"), Encoding.UTF8));
                     // Order of the ini lines: latitude, longitude, home zone, home DST flag,
@@ -336,11 +336,11 @@ namespace Dbasic
                 }
                 if (CompareEqual(var_dst, "1"))
                 {
-                    _chkdst.Checked = bool.Parse(("True").ToLower(cul));
+                    _chkdst.Checked = true;
                 }
                 if (CompareEqual(var_dstv, "1"))
                 {
-                    _chkdstv.Checked = bool.Parse(("True").ToLower(cul));
+                    _chkdstv.Checked = true;
                 }
                 _mnuticker_click();
                 return "";
@@ -373,10 +373,10 @@ namespace Dbasic
                 // = column 7 of var_d plus var_dstv. Example: home 2, no DST, remote -5 with DST
                 // on gives (2+0)-(-5+1) = 6 hours, so 6 × 36000000000 ticks are subtracted from
                 // DateTime.Now.
-                var_dt = (((double.Parse(var_zt == "" ? "0" : var_zt, cul) + double.Parse(var_dst == "" ? "0" : var_dst, cul)) - (double.Parse(((string[,])var_d)[_cmbcountry.SelectedIndex, 7] == "" ? "0" : ((string[,])var_d)[_cmbcountry.SelectedIndex, 7], cul) + double.Parse(var_dstv == "" ? "0" : var_dstv, cul))) * 36000000000).ToString(cul);
+                var_dt = (((double.Parse(var_zt == "" ? "0" : var_zt, cul) + double.Parse(var_dst == "" ? "0" : var_dst, cul)) - (double.Parse(var_d[_cmbcountry.SelectedIndex, 7] == "" ? "0" : var_d[_cmbcountry.SelectedIndex, 7], cul) + double.Parse(var_dstv == "" ? "0" : var_dstv, cul))) * 36000000000).ToString(cul);
                 // The time text is drawn at (20, 90) on FrmMain with colour offset var_digcolor[8]
                 // (128) and scale 1, using the glyphs loaded by _readdigitalfont.
-                _printdigital("20", "90", new DateTime((long)(DateTime.Now.Ticks - double.Parse(var_dt == "" ? "0" : var_dt, cul))).ToString(timeFormat, cul), ((string[])var_digcolor)[8], "FrmMain", "1");
+                _printdigital("20", "90", new DateTime((long)(DateTime.Now.Ticks - double.Parse(var_dt == "" ? "0" : var_dt, cul))).ToString(timeFormat, cul), var_digcolor[8], "FrmMain", "1");
                 _labdate.Text = new DateTime((long)(DateTime.Now.Ticks - double.Parse(var_dt == "" ? "0" : var_dt, cul))).ToString(dateFormat, cul);
                 return "";
             }
@@ -400,8 +400,8 @@ namespace Dbasic
             {
                 //RELOADING DATETIME
                 _timer1_tick();
-                lon = ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 3];
-                latv = ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 4];
+                lon = var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 3];
+                latv = var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 4];
                 hemis = " West";
                 // A negative longitude is labelled East and a positive one West, so the table
                 // stores longitude with west as positive. _mnuminimize_click negates it for the
@@ -419,11 +419,11 @@ namespace Dbasic
                 // Redrawing the map first erases the previous position dot.
                 _frmmain.drawImage(_frmmain.graphics, Other.GetBitmapFromString("world1.gif"), 0, 148);
                 _frmmain.circle(_frmmain.graphics, (int)(120 - float.Parse(rit1 == "" ? "0" : rit1, cul)), (int)(208 - float.Parse(lat1 == "" ? "0" : lat1, cul)), 2, Color.FromArgb(255, 0, 0), true);
-                var_banner = var_cushion + ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 1] + ", " + ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + ", GMT " + ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + ", Lon " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + hemis + ", Lat " + Math.Abs(double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul)).ToString(cul) + "°" + lat + var_cushion;
+                var_banner = var_cushion + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 1] + ", " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + ", GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + ", Lon " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + hemis + ", Lat " + Math.Abs(double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul)).ToString(cul) + "°" + lat + var_cushion;
                 tton = tton + "Longitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + hemis + "\r\n";
                 tton = tton + "Latitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul)).ToString(cul) + "°" + lat + "\r\n";
-                tton = tton + "Capital: " + ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + "\r\n";
-                tton = tton + "GMT " + ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + "H, dial prefix: +" + ((string[,])var_d)[int.Parse(var_index == "" ? "0" : var_index, cul), 6] + "\r\n";
+                tton = tton + "Capital: " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + "\r\n";
+                tton = tton + "GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + "H, dial prefix: +" + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 6] + "\r\n";
                 _labdata.Text = tton;
                 return "";
             }
@@ -569,18 +569,18 @@ namespace Dbasic
             try
             {
                 txt1 = txt1 + "<html><body>";
-                txt1 = txt1 + "<b>" + ((string[,])var_d)[(int)_cmbcountry.SelectedIndex, 2] + "</b><hr noshade='noshade' size='1' />";
-                t_long = ((string[,])var_d)[(int)_cmbcountry.SelectedIndex, 3];
+                txt1 = txt1 + "<b>" + var_d[_cmbcountry.SelectedIndex, 2] + "</b><hr noshade='noshade' size='1' />";
+                t_long = var_d[_cmbcountry.SelectedIndex, 3];
                 txt1 = txt1 + "Longitude: " + (double.Parse(string.IsNullOrEmpty(t_long) ? "0" : t_long, cul) * -1).ToString(cul) + '°' + "<br />";
-                txt1 = txt1 + "Latitude: " + ((string[,])var_d)[(int)_cmbcountry.SelectedIndex, 4] + '°' + "<br />";
-                txt1 = txt1 + "Time Zone: GMT " + ((string[,])var_d)[(int)_cmbcountry.SelectedIndex, 7] + "H<br />";
+                txt1 = txt1 + "Latitude: " + var_d[_cmbcountry.SelectedIndex, 4] + '°' + "<br />";
+                txt1 = txt1 + "Time Zone: GMT " + var_d[_cmbcountry.SelectedIndex, 7] + "H<br />";
                 txt1 = txt1 + "</body></html>";
-                _notifier.Caption = ((string[,])var_d)[(int)_cmbcountry.SelectedIndex, 1] ?? "";
+                _notifier.Caption = var_d[_cmbcountry.SelectedIndex, 1] ?? "";
                 _notifier.Text = txt1;
                 // The popup is shown for an initial 15 and then the Today screen is brought
                 // forward, so the clock is reachable through the notification.
                 _notifier.InitialDuration = 15;
-                _notifier.Visible = bool.Parse(("True").ToLower(cul));
+                _notifier.Visible = true;
                 _hard.ShowTodayScreen();
                 return "";
             }
