@@ -30,7 +30,7 @@ namespace Dbasic
 
         private string _readdigitalfont()
         {
-            string idx = "";
+            string count = "";
             string icnt = "";
             try
             {
@@ -56,10 +56,10 @@ namespace Dbasic
                 var_digfont[2] = _bin.ReadInt32().ToString(cul);
                 var_digfont[3] = _bin.ReadInt32().ToString(cul);
                 icnt = 1.ToString(cul);
-                idx = var_digfont[0];
+                count = var_digfont[0];
                 // The header's first int is the glyph count. The loop runs from 1 to that count,
                 // so it reads exactly that many images, and a count of 0 reads none.
-                for (double icntl = double.Parse(idx == "" ? "0" : idx, cul), icntd = double.Parse(icnt, cul); icntd <= icntl; icntd = icntd + 1)
+                for (double icntl = double.Parse(count == "" ? "0" : count, cul), icntd = double.Parse(icnt, cul); icntd <= icntl; icntd = icntd + 1)
                 {
                     _ilfont.Add(Other.GetBitmapFromString(_bin.RetrieveImage()));
                     icnt = (icntd + 1).ToString(cul);
@@ -202,39 +202,37 @@ namespace Dbasic
             }
         }
 
-        private string _printdigital(string var_x, string var_y, string var_m, string var_coloff, string var_target, string var_screen)
+        private string _printdigital(string var_x, string var_y, string var_text, string var_coloff, string var_target, string var_scale)
         {
             string icntx = "";
-            string md = "";
-            string nd = "";
+            string glyph = "";
+            string pos = "";
             try
             {
-                var_x = var_x;
-                var_y = var_y;
-                nd = "0";
-                // Walks every character of var_m. nd is 0-based, so the loop runs from 0 to
+                pos = "0";
+                // Walks every character of var_text. pos is 0-based, so the loop runs from 0 to
                 // Length-1, and an empty string draws nothing.
-                for (double ndl = var_m.Length - 1, ndd = double.Parse(nd, cul); ndd <= ndl; ndd = ndd + 1)
+                for (double posl = var_text.Length - 1, posd = double.Parse(pos, cul); posd <= posl; posd = posd + 1)
                 {
                     // Glyph index = character code minus 43 plus the colour offset. With offset
                     // 128, '0' (48) maps to 5 + 128 = 133 and ':' (58) maps to 143. Characters
                     // below '+' (43) give a negative index when the offset is 0.
-                    md = (Other.SubString(var_m, int.Parse(nd == "" ? "0" : nd, cul), 1)[0] - 43 + (int.Parse(var_coloff == "" ? "0" : var_coloff, cul))).ToString(cul);
+                    glyph = (Other.SubString(var_text, int.Parse(pos == "" ? "0" : pos, cul), 1)[0] - 43 + (int.Parse(var_coloff == "" ? "0" : var_coloff, cul))).ToString(cul);
                     // When the target form has a fore layer, glyphs go to foreGraphics; otherwise
                     // they go to the background graphics. Both branches draw the same rectangle.
                     if (((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).ForeLayer)
                     {
-                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).foreGraphics, Other.GetBitmapFromString(_ilfont[int.Parse(md == "" ? "0" : md, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Width * int.Parse(var_screen == "" ? "0" : var_screen, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Height * int.Parse(var_screen == "" ? "0" : var_screen, cul));
+                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).foreGraphics, Other.GetBitmapFromString(_ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)].Width * int.Parse(var_scale == "" ? "0" : var_scale, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + _ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)].Height * int.Parse(var_scale == "" ? "0" : var_scale, cul));
                     }
                     else
                     {
-                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).graphics, Other.GetBitmapFromString(_ilfont[int.Parse(md == "" ? "0" : md, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Width * int.Parse(var_screen == "" ? "0" : var_screen, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Height * int.Parse(var_screen == "" ? "0" : var_screen, cul));
+                        ((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).drawImage(((CEnhancedForm)htControls["_" + var_target.ToLower(cul)]).graphics, Other.GetBitmapFromString(_ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)]), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul), int.Parse(var_y == "" ? "0" : var_y, cul), int.Parse(var_x == "" ? "0" : var_x, cul) + int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)].Width * int.Parse(var_scale == "" ? "0" : var_scale, cul), int.Parse(var_y == "" ? "0" : var_y, cul) + _ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)].Height * int.Parse(var_scale == "" ? "0" : var_scale, cul));
                     }
                     // icntx accumulates the scaled glyph widths, so each character starts where
-                    // the previous one ended. With screen = 2, a 10-pixel glyph advances the pen
+                    // the previous one ended. With scale = 2, a 10-pixel glyph advances the pen
                     // by 20.
-                    icntx = (int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(md == "" ? "0" : md, cul)].Width * int.Parse(var_screen == "" ? "0" : var_screen, cul)).ToString(cul);
-                    nd = (ndd + 1).ToString(cul);
+                    icntx = (int.Parse(icntx == "" ? "0" : icntx, cul) + _ilfont[int.Parse(glyph == "" ? "0" : glyph, cul)].Width * int.Parse(var_scale == "" ? "0" : var_scale, cul)).ToString(cul);
+                    pos = (posd + 1).ToString(cul);
                 }
                 return "";
             }
@@ -389,42 +387,42 @@ namespace Dbasic
 
         private string _cmbcountry_selectionchanged(string var_index, string var_value)
         {
-            string hemis = "";
-            string lat = "";
+            string eastwest = "";
+            string northsouth = "";
             string lon = "";
-            string latv = "";
-            string tton = "";
-            string rit1 = "";
-            string lat1 = "";
+            string lat = "";
+            string data = "";
+            string lonpx = "";
+            string latpx = "";
             try
             {
                 //RELOADING DATETIME
                 _timer1_tick();
                 lon = var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 3];
-                latv = var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 4];
-                hemis = " West";
+                lat = var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 4];
+                eastwest = " West";
                 // A negative longitude is labelled East and a positive one West, so the table
                 // stores longitude with west as positive. _mnuminimize_click negates it for the
                 // same reason.
-                if (double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul) < 0) hemis = " East";
-                lat = " North";
-                if (double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul) < 0) lat = " South";
+                if (double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul) < 0) eastwest = " East";
+                northsouth = " North";
+                if (double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul) < 0) northsouth = " South";
                 _imgbutthead.Text = var_value;
                 _imgflag.MyBitmap = Other.GetBitmapFromString(_ilflags[int.Parse(var_index == "" ? "0" : var_index, cul)]);
                 // Degrees are scaled by 0.6667 to map pixels. (120, 208) is the map origin on
                 // world1.gif, which is drawn at y = 148. Example: lon -30, lat 45 gives a dot at x
                 // = 140, y = 178.
-                rit1 = (double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul) * 0.6667).ToString(cul);
-                lat1 = (double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul) * 0.6667).ToString(cul);
+                lonpx = (double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul) * 0.6667).ToString(cul);
+                latpx = (double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul) * 0.6667).ToString(cul);
                 // Redrawing the map first erases the previous position dot.
                 _frmmain.drawImage(_frmmain.graphics, Other.GetBitmapFromString("world1.gif"), 0, 148);
-                _frmmain.circle(_frmmain.graphics, (int)(120 - float.Parse(rit1 == "" ? "0" : rit1, cul)), (int)(208 - float.Parse(lat1 == "" ? "0" : lat1, cul)), 2, Color.FromArgb(255, 0, 0), true);
-                var_banner = var_cushion + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 1] + ", " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + ", GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + ", Lon " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + hemis + ", Lat " + Math.Abs(double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul)).ToString(cul) + "°" + lat + var_cushion;
-                tton = tton + "Longitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + hemis + "\r\n";
-                tton = tton + "Latitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(latv) ? "0" : latv, cul)).ToString(cul) + "°" + lat + "\r\n";
-                tton = tton + "Capital: " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + "\r\n";
-                tton = tton + "GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + "H, dial prefix: +" + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 6] + "\r\n";
-                _labdata.Text = tton;
+                _frmmain.circle(_frmmain.graphics, (int)(120 - float.Parse(lonpx == "" ? "0" : lonpx, cul)), (int)(208 - float.Parse(latpx == "" ? "0" : latpx, cul)), 2, Color.FromArgb(255, 0, 0), true);
+                var_banner = var_cushion + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 1] + ", " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + ", GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + ", Lon " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + eastwest + ", Lat " + Math.Abs(double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul)).ToString(cul) + "°" + northsouth + var_cushion;
+                data = data + "Longitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + eastwest + "\r\n";
+                data = data + "Latitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul)).ToString(cul) + "°" + northsouth + "\r\n";
+                data = data + "Capital: " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + "\r\n";
+                data = data + "GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + "H, dial prefix: +" + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 6] + "\r\n";
+                _labdata.Text = data;
                 return "";
             }
             catch (Exception e)
@@ -564,19 +562,19 @@ namespace Dbasic
 
         private string _mnuminimize_click()
         {
-            string txt1 = "";
-            string t_long = "";
+            string html = "";
+            string lon = "";
             try
             {
-                txt1 = txt1 + "<html><body>";
-                txt1 = txt1 + "<b>" + var_d[_cmbcountry.SelectedIndex, 2] + "</b><hr noshade='noshade' size='1' />";
-                t_long = var_d[_cmbcountry.SelectedIndex, 3];
-                txt1 = txt1 + "Longitude: " + (double.Parse(string.IsNullOrEmpty(t_long) ? "0" : t_long, cul) * -1).ToString(cul) + '°' + "<br />";
-                txt1 = txt1 + "Latitude: " + var_d[_cmbcountry.SelectedIndex, 4] + '°' + "<br />";
-                txt1 = txt1 + "Time Zone: GMT " + var_d[_cmbcountry.SelectedIndex, 7] + "H<br />";
-                txt1 = txt1 + "</body></html>";
+                html = html + "<html><body>";
+                html = html + "<b>" + var_d[_cmbcountry.SelectedIndex, 2] + "</b><hr noshade='noshade' size='1' />";
+                lon = var_d[_cmbcountry.SelectedIndex, 3];
+                html = html + "Longitude: " + (double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul) * -1).ToString(cul) + '°' + "<br />";
+                html = html + "Latitude: " + var_d[_cmbcountry.SelectedIndex, 4] + '°' + "<br />";
+                html = html + "Time Zone: GMT " + var_d[_cmbcountry.SelectedIndex, 7] + "H<br />";
+                html = html + "</body></html>";
                 _notifier.Caption = var_d[_cmbcountry.SelectedIndex, 1] ?? "";
-                _notifier.Text = txt1;
+                _notifier.Text = html;
                 // The popup is shown for an initial 15 and then the Today screen is brought
                 // forward, so the clock is reachable through the notification.
                 _notifier.InitialDuration = 15;
