@@ -366,12 +366,11 @@ namespace Dbasic
         {
             try
             {
-                // Offset between home and selected zone, in hours, converted to ticks: 36000000000
-                // is 3600 s times 10,000,000 ticks per second. Home = var_zt plus var_dst, remote
-                // = column 7 of var_d plus var_dstv. Example: home 2, no DST, remote -5 with DST
-                // on gives (2+0)-(-5+1) = 6 hours, so 6 × 36000000000 ticks are subtracted from
-                // DateTime.Now.
-                var_dt = (((double.Parse(var_zt == "" ? "0" : var_zt, cul) + double.Parse(var_dst == "" ? "0" : var_dst, cul)) - (double.Parse(var_d[_cmbcountry.SelectedIndex, 7] == "" ? "0" : var_d[_cmbcountry.SelectedIndex, 7], cul) + double.Parse(var_dstv == "" ? "0" : var_dstv, cul))) * 36000000000).ToString(cul);
+                // Offset between home and selected zone, in hours, converted to ticks. Home =
+                // var_zt plus var_dst, remote = column 7 of var_d plus var_dstv. Example: home 2,
+                // no DST, remote -5 with DST on gives (2+0)-(-5+1) = 6 hours, so 6 hours of ticks
+                // are subtracted from DateTime.Now.
+                var_dt = (((double.Parse(var_zt == "" ? "0" : var_zt, cul) + double.Parse(var_dst == "" ? "0" : var_dst, cul)) - (double.Parse(var_d[_cmbcountry.SelectedIndex, 7] == "" ? "0" : var_d[_cmbcountry.SelectedIndex, 7], cul) + double.Parse(var_dstv == "" ? "0" : var_dstv, cul))) * TimeSpan.TicksPerHour).ToString(cul);
                 // The time text is drawn at (20, 90) on FrmMain with colour offset var_digcolor[8]
                 // (128) and scale 1, using the glyphs loaded by _readdigitalfont.
                 _printdigital("20", "90", new DateTime((long)(DateTime.Now.Ticks - double.Parse(var_dt == "" ? "0" : var_dt, cul))).ToString(timeFormat, cul), var_digcolor[8], "FrmMain", "1");
@@ -416,7 +415,7 @@ namespace Dbasic
                 latpx = (double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul) * 0.6667).ToString(cul);
                 // Redrawing the map first erases the previous position dot.
                 _frmmain.drawImage(_frmmain.graphics, Other.GetBitmapFromString("world1.gif"), 0, 148);
-                _frmmain.circle(_frmmain.graphics, (int)(120 - float.Parse(lonpx == "" ? "0" : lonpx, cul)), (int)(208 - float.Parse(latpx == "" ? "0" : latpx, cul)), 2, Color.FromArgb(255, 0, 0), true);
+                _frmmain.circle(_frmmain.graphics, (int)(120 - float.Parse(lonpx == "" ? "0" : lonpx, cul)), (int)(208 - float.Parse(latpx == "" ? "0" : latpx, cul)), 2, Color.Red, true);
                 var_banner = var_cushion + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 1] + ", " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 2] + ", GMT " + var_d[int.Parse(var_index == "" ? "0" : var_index, cul), 7] + ", Lon " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + eastwest + ", Lat " + Math.Abs(double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul)).ToString(cul) + "°" + northsouth + var_cushion;
                 data = data + "Longitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(lon) ? "0" : lon, cul)).ToString(cul) + "°" + eastwest + "\r\n";
                 data = data + "Latitude " + Math.Abs(double.Parse(string.IsNullOrEmpty(lat) ? "0" : lat, cul)).ToString(cul) + "°" + northsouth + "\r\n";
