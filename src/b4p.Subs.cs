@@ -90,7 +90,7 @@ namespace Dbasic
                 // Clears the list first so a reload does not append a second copy after the old
                 // flags and shift every country's flag.
                 _ilflags.Clear();
-                htStreams.Add("p1", new CStreamRandom(Path.Combine(b4pdir, b4pdir + "\\flags.dat"), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite));
+                htStreams.Add("p1", new CStreamRandom(Path.Combine(b4pdir, "flags.dat"), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite));
                 if (htControls.Contains("_bin") == true) htControls.Remove("_bin");
                 _bin = new BinaryFile.BinaryFile((Stream)htStreams["p1"], true);
                 htControls.Add("_bin", _bin);
